@@ -1,0 +1,7 @@
+namespace WelbeVel.IAP.Products
+{
+	public class IAPProduct
+	{
+		public string ID;
+	}
+}
