@@ -13,6 +13,7 @@ public class PaidSpinTests
 		Assert.Equal(count + 1, wheel.SpinCount);
 		wheel.SpinWheel();
 		Assert.InRange(wheel.SpinCount - count, 1, 3);
+		Assert.Equal(wheel.SpinCount - count + " Free Spins", wheel.TextShakeEffect.Text.text);
 		count = wheel.SpinCount;
 		wheel.BuySpins(5);
 		wheel.OnPurchase(new IAPProduct { ID = "IAPSpinPack3" });
