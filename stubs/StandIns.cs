@@ -14,7 +14,7 @@ namespace UnityEngine
 		public void SendMessage(string methodName) { GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null); }
 	}
 	public class MonoBehaviour : Component { }
-	public class Transform { public Vector3 localEulerAngles; }
+	public class Transform { }
 	public struct Vector3 { public float x, y, z; public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; } }
 	public class GameObject { public bool activeSelf; public void SetActive(bool value) { activeSelf = value; } }
 	public static class Debug { public static void Log(object message) { Console.WriteLine(message); } public static void LogError(object message) { Console.Error.WriteLine(message); } }
@@ -26,10 +26,11 @@ namespace UnityEngine
 		public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
 		public static int Range(int min, int max) { return random.Next(min, max); }
 	}
-	public class AndroidJavaClass
+	public class AndroidJavaClass : IDisposable
 	{
 		public AndroidJavaClass(string className) { }
 		public void CallStatic(string methodName, params object[] args) { Debug.Log("Android: " + methodName); }
+		public void Dispose() { }
 	}
 }
 namespace UnityEngine.UI { public class Text : Component { public string text; } }
@@ -45,7 +46,7 @@ namespace DG.Tweening
 	public static class TweenExtensions
 	{
 		public static Tween SetUpdate(this Tween tween, bool independent) { return tween; }
-		public static Tween DOLocalRotate(this Transform target, Vector3 endValue, float duration) { target.localEulerAngles = endValue; return new Tween(); }
+		public static Tween DOLocalRotate(this Transform target, Vector3 endValue, float duration) { return new Tween(); }
 	}
 }
 namespace I2.Loc
