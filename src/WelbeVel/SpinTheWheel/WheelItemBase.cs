@@ -9,7 +9,7 @@ namespace WelbeVel.SpinTheWheel
 		public bool UseRandomAmount;
 		public int Amount;
 
-		protected int randomItem;
+		protected int randomAmount;
 
 		public abstract string PopupMessage { get; }
 		public abstract string ItemName { get; }
